@@ -16,8 +16,8 @@ namespace MelleTix
 
         protected void LogBtn_Click(object sender, EventArgs e)
         {
-            User use = db.Users.SingleOrDefault(u => u.userName == UsernameTxt.Text && u.userPassword == PassTxt.Text);
-            if (use != null)
+            User use = db.Users.SingleOrDefault(u => u.userName == UsernameTxt.Text);
+            if (use != null && BCrypt.Net.BCrypt.Verify(PassTxt.Text, use.userPassword))
             {
                 Session["username"] = use.userName.ToUpper();
                 Response.Redirect("default.aspx");

@@ -33,7 +33,7 @@ namespace MelleTix
                 {
                     userName = NameTxt.Text ,
                     userEmail = Emailtxt.Text ,
-                    userPassword = Passtxt.Text ,
+                    userPassword = BCrypt.Net.BCrypt.HashPassword(Passtxt.Text) ,
                 };
                 db.Users.Add(use);
                 db.SaveChanges();
