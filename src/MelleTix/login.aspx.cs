@@ -16,10 +16,10 @@ namespace MelleTix
 
         protected void LogBtn_Click(object sender, EventArgs e)
         {
-            User use = db.Users.SingleOrDefault(u => u.userName == UsernameTxt.Text);
-            if (use != null && BCrypt.Net.BCrypt.Verify(PassTxt.Text, use.userPassword))
+            User user = db.Users.SingleOrDefault(u => u.userName == UsernameTxt.Text);
+            if (user != null && BCrypt.Net.BCrypt.Verify(PassTxt.Text, user.userPassword))
             {
-                Session["username"] = use.userName.ToUpper();
+                Session["username"] = user.userName.ToUpper();
                 Response.Redirect("default.aspx");
             }
             else

@@ -29,13 +29,13 @@ namespace MelleTix
                 return;
 
             }
-                User use = new User()
+                User user = new User()
                 {
                     userName = NameTxt.Text ,
                     userEmail = Emailtxt.Text ,
                     userPassword = BCrypt.Net.BCrypt.HashPassword(Passtxt.Text) ,
                 };
-                db.Users.Add(use);
+                db.Users.Add(user);
                 db.SaveChanges();
                 Response.Redirect("login.aspx");
         }
